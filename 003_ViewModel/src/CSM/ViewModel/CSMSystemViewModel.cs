@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+
+using ESRI.SensorModel.CSM.Model;
+using ESRI.SensorModel.CSM.ViewModel;
+
+using ESRI.SensorSystems.CSM.Model;
+
+namespace ESRI.SensorSystem.CSM.ViewModel
+{
+    /// <summary>
+    /// CSMSystemPage ViewModel
+    /// </summary>
+    internal class CSMSystemViewModel : ICSMSystemViewModel
+    {
+        internal CSMSystemViewModel() { }
+
+        #region Public Internal ViewModel Properties
+
+        public List<CsmPluginInfoViewModelCollection> CsmPluginInformation
+        {
+            set
+            {
+
+            }
+            get
+            {
+                CsmPluginInfoModel iCsmPluginInfo = null;
+                CsmPluginInfoViewModelCollection iCsmPluginInfolViewModels = null;
+                ICSMSensorSystemsModel model = CSMSensorSystemsModelFactory.GetAvailableCSMSensorSystemsModel();
+                List<CsmPluginInfoModel> tmpPluginInfos = model == null ? null : model.GetAllCsmPluginsInfo();
+                List<CsmPluginInfoViewModel> lumViewModelLocals = new List<CsmPluginInfoViewModel>();
+                List<CsmPluginInfoViewModelCollection> lViewModelInfo = null;
+                model = null;
+
+                if ((tmpPluginInfos != null) && (lumViewModelLocals != null))
+                {
+                    lumViewModelLocals.Clear();
+                    bool goodFlag = true;
+                    try
+                    {
+                        for (int i = 0; (i < tmpPluginInfos.Count) && (goodFlag != false); i++)
+                        {
+                            if (null != (iCsmPluginInfo = tmpPluginInfos[i]))
+                            {
+                                lumViewModelLocals.Add(new CsmPluginInfoViewModel(iCsmPluginInfo));
+                            }
+                            goodFlag = (null != iCsmPluginInfo);
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        goodFlag = false;
+                    }
+                    if (goodFlag)
+                    {
+                        if (null != (iCsmPluginInfolViewModels = new CsmPluginInfoViewModelCollection(lumViewModelLocals)))
+                        {
+                            if (null != (lViewModelInfo = new List<CsmPluginInfoViewModelCollection>()))
+                            {
+                                lViewModelInfo.Add(iCsmPluginInfolViewModels);
+                                return lViewModelInfo;
+                            }
+                        }
+                    }
+                }
+                //Cleanup memory intentions
+
+                for (int i = 0; i < lumViewModelLocals.Count; i++)
+                {
+                    if (null != lumViewModelLocals[i])
+                    {
+                        lumViewModelLocals[i].Cleanup();
+                        lumViewModelLocals[i] = null;
+                    }
+                }
+                lumViewModelLocals.Clear();
+                lumViewModelLocals = null;
+                if (null != iCsmPluginInfolViewModels)
+                {
+                    iCsmPluginInfolViewModels.Cleanup();
+                    iCsmPluginInfolViewModels = null;
+                }
+                if (null != lViewModelInfo)
+                {
+                    lViewModelInfo.Clear();
+                    lViewModelInfo = null;
+                }
+
+                return null;
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// A CSM System ViewModel factory
+    /// </summary>
+    public sealed class CSMSystemViewModelFactory
+    {
+        /// <summary>
+        /// private constructor, ensures its cannot be instantiated without calling static method GetCSMSystemViewModel
+        /// </summary>
+        private CSMSystemViewModelFactory() { }
+
+        /// <summary>
+        /// Public interface to get a CSMViewModel Object
+        /// </summary>
+        public static ICSMSystemViewModel GetCSMSystemViewModel()
+        {
+            return new CSMSystemViewModel();
+        }
+
+    }
+
+    /// <summary>
+    /// Public interface defining the methods available on a ViewModel object.
+    /// </summary>
+    public interface ICSMSystemViewModel
+    {
+        /// <summary>
+        /// The plugin information available for the model.
+        /// </summary>
+        List<CsmPluginInfoViewModelCollection> CsmPluginInformation { get; set; }
+    }
+}

@@ -3,20 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ESRI.ArcGIS;
 using ESRI.ArcGIS.esriSystem;
-using ESRI.ArcGIS.Analyst3D;
-using ESRI.ArcGIS.Carto;
-using ESRI.ArcGIS.Display;
-using ESRI.ArcGIS.Controls;
 using ESRI.ArcGIS.Geodatabase;
-using ESRI.ArcGIS.GISClient;
-using ESRI.ArcGIS.NetworkAnalysis;
-using ESRI.ArcGIS.SystemUI;
-using ESRI.ArcGIS.DataSourcesRaster;
-using ESRI.ArcGIS.GeoDatabaseDistributed;
-using ESRI.ArcGIS.Geometry;
-using ESRI.ArcGIS.GlobeCore;
-using ESRI.ArcGIS.NetworkAnalyst;
-using ESRI.ArcGIS.PublisherControls;
 
 namespace ESRI.ArcGIS.SystemUtility
 {

@@ -3,19 +3,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 
-using ESRI.ArcGIS.GISClient;
 using ESRI.ArcGIS.Geodatabase;
-using ESRI.ArcGIS.Geometry;
-using ESRI.ArcGIS.SystemUI;
-using ESRI.ArcGIS.Display;
 using ESRI.ArcGIS.esriSystem;
-using ESRI.ArcGIS.Carto;
-using ESRI.ArcGIS.GeoDatabaseDistributed;
-using ESRI.ArcGIS.DataSourcesRaster;
-using ESRI.ArcGIS.Analyst3D;
-using ESRI.ArcGIS.NetworkAnalyst;
-using ESRI.ArcGIS.Controls;
-using ESRI.ArcGIS.GlobeCore;
 
 namespace ESRI.ArcGIS.SystemUtility
 {

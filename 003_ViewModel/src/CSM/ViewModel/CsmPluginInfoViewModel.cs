@@ -7,64 +7,55 @@ namespace ESRI.SensorModel.CSM.ViewModel
     /// </summary>
     public sealed class CsmPluginInfoViewModel
     {
-        private string m_pluginName;
-        private string m_manufacturer;
-        private string m_releaseDate;
-        private string m_csmVersion;
+        private CsmPluginInfoModel m_csmPluginInfo;
 
         /// <summary>
-        /// Initialize a <see cref="CsmPluginInfoViewModel"/> from the plugin's model.
+        /// Initialize a <see cref="CsmPluginInfoViewModel"/> over the plugin's model.
         /// </summary>
         /// <param name="aCsmPluginInfo">The plugin's information as the model holds it.</param>
         public CsmPluginInfoViewModel(CsmPluginInfoModel aCsmPluginInfo)
         {
-            m_pluginName = aCsmPluginInfo.PluginName;
-            m_manufacturer = aCsmPluginInfo.Manufacturer;
-            m_releaseDate = aCsmPluginInfo.ReleaseDate;
-            m_csmVersion = aCsmPluginInfo.CsmVersion;
+            m_csmPluginInfo = aCsmPluginInfo;
         } // End constructor
 
         /// <summary>
-        /// The plugin's name.
+        /// The plugin's name; null after <see cref="Cleanup"/>.
         /// </summary>
         public string PluginName
         {
-            get { return m_pluginName; }
+            get { return m_csmPluginInfo != null ? m_csmPluginInfo.PluginName : null; }
         } // End PluginName property
 
         /// <summary>
-        /// The plugin's manufacturer.
+        /// The plugin's manufacturer; null after <see cref="Cleanup"/>.
         /// </summary>
         public string Manufacturer
         {
-            get { return m_manufacturer; }
+            get { return m_csmPluginInfo != null ? m_csmPluginInfo.Manufacturer : null; }
         } // End Manufacturer property
 
         /// <summary>
-        /// The plugin's release date.
+        /// The plugin's release date; null after <see cref="Cleanup"/>.
         /// </summary>
         public string ReleaseDate
         {
-            get { return m_releaseDate; }
+            get { return m_csmPluginInfo != null ? m_csmPluginInfo.ReleaseDate : null; }
         } // End ReleaseDate property
 
         /// <summary>
-        /// The CSM version the plugin was built against.
+        /// The CSM version the plugin was built against; null after <see cref="Cleanup"/>.
         /// </summary>
         public string CsmVersion
         {
-            get { return m_csmVersion; }
+            get { return m_csmPluginInfo != null ? m_csmPluginInfo.CsmVersion : null; }
         } // End CsmVersion property
 
         /// <summary>
-        /// Releases the values this instance holds; it is no longer meaningful afterwards.
+        /// Releases the plugin's model this instance holds.
         /// </summary>
         public void Cleanup()
         {
-            m_pluginName = null;
-            m_manufacturer = null;
-            m_releaseDate = null;
-            m_csmVersion = null;
+            m_csmPluginInfo = null;
         } // End Cleanup method
     } // End class CsmPluginInfoViewModel
 } // End namespace ESRI.SensorModel.CSM.ViewModel

@@ -78,10 +78,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -168,10 +168,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -264,10 +264,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -360,10 +360,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -450,10 +450,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -546,10 +546,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -623,10 +623,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -719,10 +719,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -803,10 +803,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -886,10 +886,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -974,10 +974,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -1050,10 +1050,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -1127,10 +1127,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;
@@ -1203,10 +1203,10 @@ namespace ESRI.ArcGIS.CoverageTools
             System.IO.FileInfo configInfo = new System.IO.FileInfo(configFileName);
             if (configInfo.Exists)
             {
-                System.Xml.XmlDocument xmlNodeList = new System.Xml.XmlDocument();
-                xmlNodeList.XmlResolver = null;
-                xmlNodeList.Load(configFileName);
-                System.Xml.XmlNode xmlNode = xmlNodeList.SelectSingleNode("configuration/toolbox");
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+                xmlDocument.XmlResolver = null;
+                xmlDocument.Load(configFileName);
+                System.Xml.XmlNode xmlNode = xmlDocument.SelectSingleNode("configuration/toolbox");
                 if (xmlNode != null)
                 {
                     systemToolbox = xmlNode.Attributes["directory"].Value;

@@ -20,8 +20,7 @@ namespace ESRI.Mensuration.ViewModel
             MSSessionIOConnector msObj = null;
             try
             { // Any allocation excursions should def. be wrapped into a try..catch requisite excursion.
-                MSSessionIOConnector newMSObj = new MSSessionIOConnector();
-                if ((msObj = newMSObj) != null && msObj.IsValid)
+                if ((msObj = new MSSessionIOConnector()) != null && msObj.IsValid)
                 {
                     return msObj;
                 }

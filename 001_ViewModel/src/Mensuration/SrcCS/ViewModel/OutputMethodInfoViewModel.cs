@@ -166,7 +166,7 @@ namespace ESRI.Mensuration.ViewModel
         /// </returns>
         public int CompareTo(object aObj)
         {
-            OutputMethodInfoViewModel other = (aObj != null ? (aObj as OutputMethodInfoViewModel) : null);
+            OutputMethodInfoViewModel other = aObj as OutputMethodInfoViewModel;
             string comparator = (other != null ? other.OutputMethodName : this.m_OMName);
             return m_OMName.CompareTo(comparator);
         }  // End CompareTo method

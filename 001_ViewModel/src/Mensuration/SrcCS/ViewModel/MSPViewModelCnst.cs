@@ -56,32 +56,32 @@ namespace ESRI.Mensuration.ViewModel
         // NOTE 1: Each sigma value is presented for both of the column and row axial directions.
         // --------------------------------------------------------------------
         // ---------------------------
-        //   EO Sigma(ss) = Sigma(xx)
-        public static readonly double DEFAULT_POINTING_ERR_COV_EO_SIGMA_L = 0.0;
         //   EO Sigma(ll) = Sigma(yy)
+        public static readonly double DEFAULT_POINTING_ERR_COV_EO_SIGMA_L = 0.0;
+        //   EO Sigma(ss) = Sigma(xx)
         public static readonly double DEFAULT_POINTING_ERR_COV_EO_SIGMA_S = 0.0;
-        //   EO Sigma(ss) = Sigma(yx) = Sigma(xy)
+        //   EO Sigma(ls) = Sigma(yx) = Sigma(xy)
         public static readonly double DEFAULT_POINTING_ERR_COV_EO_SIGMA_LS = 0.0;
         // ---------------------------
-        //   IR Sigma(ss) = Sigma(xx)
-        public static readonly double DEFAULT_POINTING_ERR_COV_IR_SIGMA_L = 0.0;
         //   IR Sigma(ll) = Sigma(yy)
+        public static readonly double DEFAULT_POINTING_ERR_COV_IR_SIGMA_L = 0.0;
+        //   IR Sigma(ss) = Sigma(xx)
         public static readonly double DEFAULT_POINTING_ERR_COV_IR_SIGMA_S = 0.0;
-        //   IR Sigma(ss) = Sigma(yx) = Sigma(xy)
+        //   IR Sigma(ls) = Sigma(yx) = Sigma(xy)
         public static readonly double DEFAULT_POINTING_ERR_COV_IR_SIGMA_LS = 0.0;
         // ---------------------------
-        //   SAR Sigma(ss) = Sigma(xx)
-        public static readonly double DEFAULT_POINTING_ERR_COV_SAR_SIGMA_L = 0.0;
         //   SAR Sigma(ll) = Sigma(yy)
+        public static readonly double DEFAULT_POINTING_ERR_COV_SAR_SIGMA_L = 0.0;
+        //   SAR Sigma(ss) = Sigma(xx)
         public static readonly double DEFAULT_POINTING_ERR_COV_SAR_SIGMA_S = 0.0;
-        //   SAR Sigma(ss) = Sigma(yx) = Sigma(xy)
+        //   SAR Sigma(ls) = Sigma(yx) = Sigma(xy)
         public static readonly double DEFAULT_POINTING_ERR_COV_SAR_SIGMA_LS = 0.0;
         // ---------------------------
-        //   GENERIC Sigma(ss) = Sigma(xx)
-        public static readonly double DEFAULT_POINTING_ERR_COV_GENERIC_SIGMA_L = 0.0;
         //   GENERIC Sigma(ll) = Sigma(yy)
+        public static readonly double DEFAULT_POINTING_ERR_COV_GENERIC_SIGMA_L = 0.0;
+        //   GENERIC Sigma(ss) = Sigma(xx)
         public static readonly double DEFAULT_POINTING_ERR_COV_GENERIC_SIGMA_S = 0.0;
-        //   GENERIC Sigma(ss) = Sigma(yx) = Sigma(xy)
+        //   GENERIC Sigma(ls) = Sigma(yx) = Sigma(xy)
         public static readonly double DEFAULT_POINTING_ERR_COV_GENERIC_SIGMA_LS = 0.0;
         // ---------------------------
         // --------------------------------------------------------------------

@@ -26,16 +26,16 @@ namespace ESRI.SensorSystem.CSM.ViewModel
             get
             {
                 CsmPluginInfoModel iCsmPluginInfo = null;
-                CsmPluginInfoViewModelCollection iCsmPluginInfolViewModels = null;
+                CsmPluginInfoViewModelCollection iCsmPluginInfoViewModels = null;
                 ICSMSensorSystemsModel model = CSMSensorSystemsModelFactory.GetAvailableCSMSensorSystemsModel();
                 List<CsmPluginInfoModel> tmpPluginInfos = model == null ? null : model.GetAllCsmPluginsInfo();
-                List<CsmPluginInfoViewModel> lumViewModelLocals = new List<CsmPluginInfoViewModel>();
+                List<CsmPluginInfoViewModel> lViewModelLocals = new List<CsmPluginInfoViewModel>();
                 List<CsmPluginInfoViewModelCollection> lViewModelInfo = null;
                 model = null;
 
-                if ((tmpPluginInfos != null) && (lumViewModelLocals != null))
+                if ((tmpPluginInfos != null) && (lViewModelLocals != null))
                 {
-                    lumViewModelLocals.Clear();
+                    lViewModelLocals.Clear();
                     bool goodFlag = true;
                     try
                     {
@@ -43,7 +43,7 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                         {
                             if (null != (iCsmPluginInfo = tmpPluginInfos[i]))
                             {
-                                lumViewModelLocals.Add(new CsmPluginInfoViewModel(iCsmPluginInfo));
+                                lViewModelLocals.Add(new CsmPluginInfoViewModel(iCsmPluginInfo));
                             }
                             goodFlag = (null != iCsmPluginInfo);
                         }
@@ -54,11 +54,11 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                     }
                     if (goodFlag)
                     {
-                        if (null != (iCsmPluginInfolViewModels = new CsmPluginInfoViewModelCollection(lumViewModelLocals)))
+                        if (null != (iCsmPluginInfoViewModels = new CsmPluginInfoViewModelCollection(lViewModelLocals)))
                         {
                             if (null != (lViewModelInfo = new List<CsmPluginInfoViewModelCollection>()))
                             {
-                                lViewModelInfo.Add(iCsmPluginInfolViewModels);
+                                lViewModelInfo.Add(iCsmPluginInfoViewModels);
                                 return lViewModelInfo;
                             }
                         }
@@ -66,20 +66,20 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                 }
                 //Cleanup memory intentions
 
-                for (int i = 0; i < lumViewModelLocals.Count; i++)
+                for (int i = 0; i < lViewModelLocals.Count; i++)
                 {
-                    if (null != lumViewModelLocals[i])
+                    if (null != lViewModelLocals[i])
                     {
-                        lumViewModelLocals[i].Cleanup();
-                        lumViewModelLocals[i] = null;
+                        lViewModelLocals[i].Cleanup();
+                        lViewModelLocals[i] = null;
                     }
                 }
-                lumViewModelLocals.Clear();
-                lumViewModelLocals = null;
-                if (null != iCsmPluginInfolViewModels)
+                lViewModelLocals.Clear();
+                lViewModelLocals = null;
+                if (null != iCsmPluginInfoViewModels)
                 {
-                    iCsmPluginInfolViewModels.Cleanup();
-                    iCsmPluginInfolViewModels = null;
+                    iCsmPluginInfoViewModels.Cleanup();
+                    iCsmPluginInfoViewModels = null;
                 }
                 if (null != lViewModelInfo)
                 {

@@ -28,19 +28,19 @@ namespace ESRI.Mensuration.ViewModel
         } // End GetDefaultMensurationSessionName method
         public int GetSelectedSensorModelIndex(int aIdxImageSegment)
         {
-            int retSelectedSensorModelIndex = -1;
-            List<string> sensrMdlNameList   = GetSensorModels(aIdxImageSegment);
+            int sensorModelCount = -1;
+            List<string> sensorModelNames    = GetSensorModels(aIdxImageSegment);
             string selectedSensorModelName  = GetSensorModelName(aIdxImageSegment);
             string currentSensorModelName   = null;
-            if (sensrMdlNameList != null)
+            if (sensorModelNames != null)
             { // OK: Have at least a valid, not null, list object.
-                if ((retSelectedSensorModelIndex = sensrMdlNameList.Count) > 0 &&
+                if ((sensorModelCount = sensorModelNames.Count) > 0 &&
                     selectedSensorModelName != null &&
                     selectedSensorModelName.Length > 0)
                 { // OK: Have at least one element.
-                    for (int idx = 0; idx < retSelectedSensorModelIndex; idx++)
+                    for (int idx = 0; idx < sensorModelCount; idx++)
                     {
-                        currentSensorModelName = sensrMdlNameList[idx];
+                        currentSensorModelName = sensorModelNames[idx];
                         if (currentSensorModelName != null && selectedSensorModelName.CompareTo(currentSensorModelName) == 0)
                         { // Have name match
                             return idx;

@@ -31,6 +31,7 @@ namespace Program.Tests
 
             AssertTool(tool, "Coverage Tools.tbx", "SimplifyLineOrPolygon", "arc",
                 new object[] { "roads", "roads_simple", 2.5, null, "ERROR_CHECK" });
+            Assert.Null(new Buffer().fuzzy_tolerance);
         }
 
         [Fact]
@@ -40,15 +41,17 @@ namespace Program.Tests
 
             AssertTool(tool, "Tracking Analyst Tools.tbx", "ConcatenateDateAndTimeFields", "ta",
                 new object[] { "flights", "FlightDate", "FlightTime", "FlightDateTime", null });
+            Assert.Null(new TrackIntervalsToLine("flights", "flight_lines", "FlightDateTime").locale_id);
         }
 
         [Fact]
         public void ParcelFabricToolsToolCarriesItsParametersInOrder()
         {
-            IGPProcess tool = new LoadTopologyToParcelFabric("county_fabric", "parcel_topology", "UNJOINED", "COMPUTE_AREA");
+            LoadTopologyToParcelFabric tool = new LoadTopologyToParcelFabric("county_fabric", "parcel_topology", "UNJOINED", "COMPUTE_AREA");
 
             AssertTool(tool, "Parcel Fabric Tools.tbx", "LoadTopologyToParcelFabric", "fabric",
                 new object[] { "county_fabric", "parcel_topology", null, null, null, "UNJOINED", null, null, "COMPUTE_AREA", null, null, null, null });
+            Assert.Null(tool.linestring_minimum_segments);
         }
 
         [Fact]

@@ -73,11 +73,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter cell_size for AggregatePolygons
         /// </summary>
-        public double cell_size
+        public double? cell_size
         {
             get
             {
-                return (double)m_gpParameters[2];
+                return (double?)m_gpParameters[2];
             }
             set
             {
@@ -87,11 +87,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter distance for AggregatePolygons
         /// </summary>
-        public double distance
+        public double? distance
         {
             get
             {
-                return (double)m_gpParameters[3];
+                return (double?)m_gpParameters[3];
             }
             set
             {

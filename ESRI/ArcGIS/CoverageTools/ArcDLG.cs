@@ -66,22 +66,22 @@ namespace ESRI.ArcGIS.CoverageTools
 				m_gpParameters[3] = value; 
             }
         }
-        public double x_shift
+        public double? x_shift
         {
             get
             {
-				return (double)m_gpParameters[4];
+				return (double?)m_gpParameters[4];
             }
             set
             {
 				m_gpParameters[4] = value; 
             }
         }
-        public double y_shift
+        public double? y_shift
         {
             get
             {
-				return (double)m_gpParameters[5];
+				return (double?)m_gpParameters[5];
             }
             set
             {

@@ -78,22 +78,22 @@ namespace ESRI.ArcGIS.CoverageTools
 				m_gpParameters[4] = value; 
             }
         }
-        public double buffer_distance
+        public double? buffer_distance
         {
             get
             {
-				return (double)m_gpParameters[5];
+				return (double?)m_gpParameters[5];
             }
             set
             {
 				m_gpParameters[5] = value; 
             }
         }
-        public double fuzzy_tolerance
+        public double? fuzzy_tolerance
         {
             get
             {
-				return (double)m_gpParameters[6];
+				return (double?)m_gpParameters[6];
             }
             set
             {

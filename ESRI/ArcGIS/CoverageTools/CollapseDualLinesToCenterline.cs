@@ -72,11 +72,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter maximum_width for CollapseDualLinesToCenterline
         /// </summary>
-        public double maximum_width
+        public double? maximum_width
         {
             get
             {
-                return (double)m_gpParameters[2];
+                return (double?)m_gpParameters[2];
             }
             set
             {
@@ -86,11 +86,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter minimum_width for CollapseDualLinesToCenterline
         /// </summary>
-        public double minimum_width
+        public double? minimum_width
         {
             get
             {
-                return (double)m_gpParameters[3];
+                return (double?)m_gpParameters[3];
             }
             set
             {

@@ -47,9 +47,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
 
@@ -137,9 +137,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
 
@@ -227,9 +227,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
         
@@ -323,9 +323,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
         
@@ -413,9 +413,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[2] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[3];} 
+                get {return (double?) m_gpParameters[3];} 
                 set {m_gpParameters[3] = value; }
             } 
         
@@ -509,9 +509,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
         
@@ -592,9 +592,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[1] = value; }
             } 
         
-        public double proximal_tolerance 
+        public double? proximal_tolerance 
             {     
-                get {return (double) m_gpParameters[2];} 
+                get {return (double?) m_gpParameters[2];} 
                 set {m_gpParameters[2] = value; }
             } 
 
@@ -682,9 +682,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[3] = value; }
             } 
         
-        public double search_radius 
+        public double? search_radius 
             {     
-                get {return (double) m_gpParameters[4];} 
+                get {return (double?) m_gpParameters[4];} 
                 set {m_gpParameters[4] = value; }
             } 
         
@@ -772,9 +772,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[2] = value; }
             } 
         
-        public double search_radius 
+        public double? search_radius 
             {     
-                get {return (double) m_gpParameters[3];} 
+                get {return (double?) m_gpParameters[3];} 
                 set {m_gpParameters[3] = value; }
             } 
 
@@ -931,15 +931,15 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[1] = value; }
             } 
         
-        public double dangle_length 
+        public double? dangle_length 
             {     
-                get {return (double) m_gpParameters[2];} 
+                get {return (double?) m_gpParameters[2];} 
                 set {m_gpParameters[2] = value; }
             } 
         
-        public double fuzzy_tolerance 
+        public double? fuzzy_tolerance 
             {     
-                get {return (double) m_gpParameters[3];} 
+                get {return (double?) m_gpParameters[3];} 
                 set {m_gpParameters[3] = value; }
             } 
         
@@ -1013,9 +1013,9 @@ namespace ESRI.ArcGIS.CoverageTools
                 set {m_gpParameters[0] = value; }
             } 
         
-        public int id_base 
+        public int? id_base 
             {     
-                get {return (int)m_gpParameters[1];} 
+                get {return (int?)m_gpParameters[1];} 
                 set {m_gpParameters[1] = value; }
             } 
         

@@ -89,11 +89,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// item_width
         /// </summary>
-        public int item_width
+        public int? item_width
         {
             get
             {
-                return (int)m_gpParameters[3];
+                return (int?)m_gpParameters[3];
             }
             set
             {
@@ -103,11 +103,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// output_width
         /// </summary>
-        public int output_width
+        public int? output_width
         {
             get
             {
-                return (int)m_gpParameters[4];
+                return (int?)m_gpParameters[4];
             }
             set
             {
@@ -131,11 +131,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// decimal_places
         /// </summary>
-        public int decimal_places
+        public int? decimal_places
         {
             get
             {
-                return (int)m_gpParameters[6];
+                return (int?)m_gpParameters[6];
             }
             set
             {
@@ -755,11 +755,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// tolerance_value
         /// </summary>
-        public double tolerance_value
+        public double? tolerance_value
         {
             get
             {
-                return (double)m_gpParameters[2];
+                return (double?)m_gpParameters[2];
             }
             set
             {
@@ -1566,11 +1566,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// max_lines
         /// </summary>
-        public int max_lines
+        public int? max_lines
         {
             get
             {
-                return (int)m_gpParameters[4];
+                return (int?)m_gpParameters[4];
             }
             set
             {
@@ -2385,11 +2385,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// sig_digits
         /// </summary>
-        public int sig_digits
+        public int? sig_digits
         {
             get
             {
-                return (int)m_gpParameters[1];
+                return (int?)m_gpParameters[1];
             }
             set
             {
@@ -2399,11 +2399,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// VPF_standard
         /// </summary>
-        public int VPF_standard
+        public int? VPF_standard
         {
             get
             {
-                return (int)m_gpParameters[2];
+                return (int?)m_gpParameters[2];
             }
             set
             {

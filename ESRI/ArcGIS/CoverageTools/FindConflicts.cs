@@ -72,11 +72,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter conflict_distance for FindConflicts
         /// </summary>
-        public double conflict_distance
+        public double? conflict_distance
         {
             get
             {
-                return (double)m_gpParameters[2];
+                return (double?)m_gpParameters[2];
             }
             set
             {

@@ -44,11 +44,11 @@ namespace ESRI.ArcGIS.CoverageTools
 				m_gpParameters[1] = value; 
             }
         }
-        public double search_radius
+        public double? search_radius
         {
             get
             {
-				return (double)m_gpParameters[2];
+				return (double?)m_gpParameters[2];
             }
             set
             {

@@ -72,11 +72,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter simplification_tolerance for SimplifyBuilding
         /// </summary>
-        public double simplification_tolerance
+        public double? simplification_tolerance
         {
             get
             {
-                return (double)m_gpParameters[2];
+                return (double?)m_gpParameters[2];
             }
             set
             {
@@ -86,11 +86,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter minimum_area for SimplifyBuilding
         /// </summary>
-        public double minimum_area
+        public double? minimum_area
         {
             get
             {
-                return (double)m_gpParameters[3];
+                return (double?)m_gpParameters[3];
             }
             set
             {

@@ -44,9 +44,9 @@ namespace ESRI.ArcGIS.CoverageTools
             get { return m_gpParameters[1]; }
             set { m_gpParameters[1] = value; }
         }
-        public double simplification_tolerance
+        public double? simplification_tolerance
         {
-            get { return (double)m_gpParameters[2]; }
+            get { return (double?)m_gpParameters[2]; }
             set { m_gpParameters[2] = value; }
         }
         public string simplification_operator

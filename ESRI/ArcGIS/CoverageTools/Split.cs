@@ -78,11 +78,11 @@ namespace ESRI.ArcGIS.CoverageTools
 				m_gpParameters[4] = value; 
             }
         }
-        public double fuzzy_tolerance
+        public double? fuzzy_tolerance
         {
             get
             {
-				return (double)m_gpParameters[5];
+				return (double?)m_gpParameters[5];
             }
             set
             {

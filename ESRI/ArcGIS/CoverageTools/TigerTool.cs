@@ -99,11 +99,11 @@ namespace ESRI.ArcGIS.CoverageTools
         /// <summary>
         /// Parameter zone_number for TigerTool
         /// </summary>
-        public int zone_number
+        public int? zone_number
         {
             get
             {
-                return (int)m_gpParameters[4];
+                return (int?)m_gpParameters[4];
             }
             set
             {

@@ -242,9 +242,9 @@ namespace ESRI.ArcGIS.ParcelFabricTools
             get { return m_gpParameters[2]; }
             set { m_gpParameters[2] = value; }
         }
-        public int linestring_minimum_segments
+        public int? linestring_minimum_segments
         {
-            get { return (int)m_gpParameters[3]; }
+            get { return (int?)m_gpParameters[3]; }
             set { m_gpParameters[3] = value; }
         }
         public object control_match_tolerance

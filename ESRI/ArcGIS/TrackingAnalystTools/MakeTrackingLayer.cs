@@ -75,9 +75,9 @@ namespace ESRI.ArcGIS.TrackingAnalystTools
         /// <summary>
         /// Optional.
         /// </summary>
-        public int locale_id
+        public int? locale_id
         {
-            get { return (int)m_gpParameters[7]; }
+            get { return (int?)m_gpParameters[7]; }
             set { m_gpParameters[7] = value; }
         }
 

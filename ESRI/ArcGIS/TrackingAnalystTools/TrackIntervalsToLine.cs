@@ -63,9 +63,9 @@ namespace ESRI.ArcGIS.TrackingAnalystTools
         /// <summary>
         /// Optional.
         /// </summary>
-        public int locale_id
+        public int? locale_id
         {
-            get { return (int)m_gpParameters[5]; }
+            get { return (int?)m_gpParameters[5]; }
             set { m_gpParameters[5] = value; }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
 
 using ESRI.SensorModel.CSM.Model;
 using ESRI.SensorModel.CSM.ViewModel;
@@ -31,6 +32,7 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                 List<CsmPluginInfoModel> tmpPluginInfos = model == null ? null : model.GetAllCsmPluginsInfo();
                 List<CsmPluginInfoViewModel> lViewModelLocals = new List<CsmPluginInfoViewModel>();
                 List<CsmPluginInfoViewModelCollection> lViewModelInfo = null;
+                ExceptionDispatchInfo failure = null;
                 model = null;
 
                 if ((tmpPluginInfos != null) && (lViewModelLocals != null))
@@ -48,9 +50,10 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                             goodFlag = (null != iCsmPluginInfo);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         goodFlag = false;
+                        failure = ExceptionDispatchInfo.Capture(ex);
                     }
                     if (goodFlag)
                     {
@@ -85,6 +88,11 @@ namespace ESRI.SensorSystem.CSM.ViewModel
                 {
                     lViewModelInfo.Clear();
                     lViewModelInfo = null;
+                }
+                // a plugin's view model that failed to build: once cleaned up, report why
+                if (null != failure)
+                {
+                    failure.Throw();
                 }
 
                 return null;
